@@ -1,5 +1,5 @@
 /*
- * One test a job: the program's start opens a Form1, and a new Form1 holds its declared public
+ * Checks that the program's start opens a Form1, and that a new Form1 holds its declared public
  * state, which code holding the form can change.
  */
 using System;
